@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEditor;
+using Unity.VisualScripting.YamlDotNet.Core.Events;
+using Unity.VisualScripting;
+namespace Unity.VisualScripting.Generated.PropertyProviders
+{
+    /// <summary>
+    /// The attribute is what registers this provider for BrainEvent; the generic argument below
+    /// must name the same type.
+    /// </summary>
+    [SerializedPropertyProvider(typeof(Cinemachine.CinemachineBrain.BrainEvent))]
+    public class PropertyProvider_Cinemachine_CinemachineBrain_BrainEvent : SerializedPropertyProvider<Cinemachine.CinemachineBrain.BrainEvent>
+    {
+        /// <summary>
+        /// Empty parameterless constructor; the base class does all the work.
+        /// </summary>
+        public PropertyProvider_Cinemachine_CinemachineBrain_BrainEvent()
+        {
+        }
+    }
+}
