@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEditor;
-using Unity.VisualScripting.YamlDotNet.Core.Events;
 using Unity.VisualScripting;
 namespace Unity.VisualScripting.Generated.PropertyProviders
 {

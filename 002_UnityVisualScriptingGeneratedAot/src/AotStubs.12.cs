@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// default (null) targets.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The direct call keeps UnityEngine.Object.Destroy itself; the invoker lines below keep

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// UnityEngine.Object, so each operator call below binds to the operator declared on
     /// UnityEngine.Object, whatever concrete type the default value is written with.
     /// </summary>
-    [Preserve] public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The conversion stub for TextMesh keeps the implicit bool operator reachable from a

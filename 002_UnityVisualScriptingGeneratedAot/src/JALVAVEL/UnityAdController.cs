@@ -9,7 +9,7 @@ namespace JALVAVEL
     /// graph nodes.
     /// </summary>
     [IncludeInSettings(true)]
-    public class UnityAdController : MonoBehaviour, IUnityAdsInitializationListener, IUnityAdsLoadListener, IUnityAdsShowListener
+    public partial class UnityAdController : MonoBehaviour, IUnityAdsInitializationListener, IUnityAdsLoadListener, IUnityAdsShowListener
     {
         /// <summary>
         /// This is the single live instance. Every static method passes it to the ads service as a
@@ -41,10 +41,6 @@ namespace JALVAVEL
             Advertisement.Banner.SetPosition(bannerPosition);
         }
 
-
-        public static void Initialize(string androidGameId, string iOSGameId)
-        {
-        }
 
         #region Initialization
 
