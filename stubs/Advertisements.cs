@@ -75,6 +75,9 @@ namespace UnityEngine.Advertisements
 
         public static bool isInitialized { get; private set; }
 
+        /// <summary>The test mode of the last successful Initialize: only test ads are served.</summary>
+        public static bool testMode { get; private set; }
+
         /// <summary>
         /// The stand-in's one setting, for the player's act: when on, each ad shown is tapped
         /// between its start and its completion, and each banner shown is tapped once.
@@ -89,6 +92,7 @@ namespace UnityEngine.Advertisements
                 return;
             }
             isInitialized = true;
+            Advertisement.testMode = testMode;
             initializationListener?.OnInitializationComplete();
         }
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using JALVAVEL;
 using Unity.VisualScripting;
 using UnityEngine;
@@ -57,6 +58,13 @@ namespace Game.Tests
 
             Assert.Equal(new[] { "OnInitializationFailed", "OnInitializationComplete" }, EventNames);
             Assert.True(UnityAdController.UnityAdsIsInitialized);
+            Assert.True(Advertisement.testMode);
+
+            // A release build clears the serialized testingMode flag in the inspector.
+            typeof(UnityAdController).GetField("testingMode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(controller, false);
+            UnityAdController.Initialize("1234567", "7654321");
+
+            Assert.False(Advertisement.testMode);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace JALVAVEL
                 selectedGameId = iOSGameId;
                 #endif
 
-                Advertisement.Initialize(selectedGameId, Advertisement.debugMode, instance);
+                Advertisement.Initialize(selectedGameId, instance.testingMode, instance);
             }
         }
 
