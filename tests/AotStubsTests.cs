@@ -9,7 +9,7 @@ namespace Game.Tests
     public class AotStubsTests
     {
         [Fact]
-        public void EveryStubOfTheThreePartsIsThereAndPreserved()
+        public void EveryAotStubIsThereAndPreserved()
         {
             var stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
 
